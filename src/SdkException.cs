@@ -14,19 +14,19 @@ namespace FenlaVel
         public int ErrorCode { get; }
 
         /// <summary>
-        /// The default of -1 equals ErrorCodes.BI_error, so an SdkException built without a code
+        /// The default is ErrorCodes.BI_error (-1), so an SdkException built without a code
         /// reports the generic error.
         /// </summary>
-        public SdkException(string message, int errorCode = -1) : base(message)
+        public SdkException(string message, int errorCode = ErrorCodes.BI_error) : base(message)
         {
             ErrorCode = errorCode;
         }
 
         /// <summary>
-        /// Keeps the underlying failure as InnerException. The same -1 default applies when no code
+        /// Keeps the underlying failure as InnerException. The same default applies when no code
         /// is given.
         /// </summary>
-        public SdkException(string message, Exception innerException, int errorCode = -1) 
+        public SdkException(string message, Exception innerException, int errorCode = ErrorCodes.BI_error) 
             : base(message, innerException)
         {
             ErrorCode = errorCode;
