@@ -33,12 +33,12 @@ namespace FenlaVel
         public const int BenVC_TE_30 = 10025;
 
         // BIElementIds
-        public const int A225PhaseQuadrant = 702;
         /// <summary>
         /// Element ids cluster by device family. Examples are grating and monochromator at 10–30,
         /// filter wheel at 100–102, ADC at 500–511, amplifier at 600–611, camera at 800–817 and
         /// system at 9000–9005.
         /// </summary>
+        public const int A225PhaseQuadrant = 702;
         public const int A225PhaseVariable = 701;
         public const int A225TargetRange = 700;
         public const int A225TimeConstant = 703;
@@ -210,12 +210,12 @@ namespace FenlaVel
         public const int VC_TE_30WaterOn = 1104;
 
         // BIAttributeIds
-        public const int biCurrentInput = 1005;
         /// <summary>
         /// Attribute ids are 1000–1011, plus biRelay and biCurrentRelay at 350–351, which sit
         /// between the SS (320–325) and MVSS (401–409) element ids. Keeping all values distinct
         /// means new element ids must avoid both ranges.
         /// </summary>
+        public const int biCurrentInput = 1005;
         public const int biCurrentRelay = 351;
         public const int biDescriptor = 1009;
         public const int biHasAdvancedWindow = 1008;
